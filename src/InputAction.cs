@@ -2,6 +2,11 @@ namespace TrainCrewInputDebugger {
     /// <summary>
     /// ゲーム内で操作可能な動作
     /// </summary>
+    /// <remarks>
+    /// Values are implicit and follow declaration order, from NotchUp = 0 to DriverViewC = 18,
+    /// so inserting or reordering members renumbers every later one; anything that stores or
+    /// sends the numeric value must change along with it.
+    /// </remarks>
     public enum InputAction {
         /// <summary>
         /// 力行制御を上げる
@@ -68,11 +73,6 @@ namespace TrainCrewInputDebugger {
         /// 非常リセット
         /// </summary>
         EBReset,
-        /// <summary>
-        /// Values are implicit and follow declaration order, from NotchUp = 0 to DriverViewC = 18,
-        /// so inserting or reordering members renumbers every later one; anything that stores or
-        /// sends the numeric value must change along with it.
-        /// </summary>
         DriverViewR,
         DriverViewL,
         DriverViewC,
